@@ -1523,6 +1523,233 @@ namespace PowerLauncher.UI.PowerLauncher_UI_XamlTypeInfo
         private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType>();
         private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember>();
     }
+
+    internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
+    internal delegate object BoxInstanceMethod(object instance);
+    internal delegate object Getter(object instance);
+    internal delegate void Setter(object instance, object value);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 10.0.18362.1")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        virtual public string FullName { get { return _fullName; } }
+
+        virtual public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { return null; } }
+
+        virtual public bool IsConstructible { get { return false; } }
+
+        virtual public bool IsCollection { get { return false; } }
+
+        virtual public bool IsDictionary { get { return false; } }
+
+        virtual public bool IsMarkupExtension { get { return false; } }
+
+        virtual public bool IsBindable { get { return false; } }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlType BoxedType { get { return null; } }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+
+        // The framework creates and fills its own types itself.
+        virtual public object ActivateInstance() { throw new global::System.NotSupportedException(); }
+
+        virtual public void AddToVector(object instance, object value) { throw new global::System.NotSupportedException(); }
+
+        virtual public void AddToMap(object instance, object key, object value) { throw new global::System.NotSupportedException(); }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 10.0.18362.1")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        XamlTypeInfoProvider _provider;
+        global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+        global::Windows.UI.Xaml.Markup.IXamlType _boxedType;
+        string _contentPropertyName;
+        bool _isBindable;
+        bool _isMarkupExtension;
+        bool _isReturnTypeStub;
+        bool _isLocalType;
+        global::System.Collections.Generic.HashSet<string> _memberNames = new global::System.Collections.Generic.HashSet<string>();
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type underlyingType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, underlyingType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        public Activator Activator { get; set; }
+        public AddToCollection CollectionAdd { get; set; }
+        public AddToDictionary DictionaryAdd { get; set; }
+        public BoxInstanceMethod BoxInstance { get; set; }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { return _provider.GetMemberByLongName(_contentPropertyName); } }
+
+        override public bool IsConstructible { get { return Activator != null; } }
+
+        override public bool IsCollection { get { return CollectionAdd != null; } }
+
+        override public bool IsDictionary { get { return DictionaryAdd != null; } }
+
+        override public bool IsMarkupExtension { get { return _isMarkupExtension; } }
+
+        override public bool IsBindable { get { return _isBindable; } }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlType BoxedType { get { return _boxedType; } }
+
+        public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+
+        public bool IsLocalType { get { return _isLocalType; } }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            if (!_memberNames.Contains(name))
+            {
+                return null;
+            }
+            return _provider.GetMemberByLongName(FullName + "." + name);
+        }
+
+        override public object ActivateInstance()
+        {
+            return Activator();
+        }
+
+        override public void AddToVector(object instance, object value)
+        {
+            CollectionAdd(instance, value);
+        }
+
+        override public void AddToMap(object instance, object key, object value)
+        {
+            DictionaryAdd(instance, key, value);
+        }
+
+        public object BoxType<T>(object instance) where T : struct
+        {
+            T unwrapped = (T)instance;
+            return new global::System.Nullable<T>(unwrapped);
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            _memberNames.Add(shortName);
+        }
+
+        public void SetContentPropertyName(string contentPropertyName)
+        {
+            _contentPropertyName = contentPropertyName;
+        }
+
+        public void SetIsBindable()
+        {
+            _isBindable = true;
+        }
+
+        public void SetIsMarkupExtension()
+        {
+            _isMarkupExtension = true;
+        }
+
+        public void SetIsReturnTypeStub()
+        {
+            _isReturnTypeStub = true;
+        }
+
+        public void SetIsLocalType()
+        {
+            _isLocalType = true;
+        }
+
+        public void SetBoxedType(global::Windows.UI.Xaml.Markup.IXamlType boxedType)
+        {
+            _boxedType = boxedType;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 10.0.18362.1")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        XamlTypeInfoProvider _provider;
+        string _name;
+        string _typeName;
+        string _targetTypeName;
+        bool _isAttachable;
+        bool _isDependencyProperty;
+        bool _isReadOnly;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _provider = provider;
+            _name = name;
+            _typeName = typeName;
+        }
+
+        public Getter Getter { get; set; }
+        public Setter Setter { get; set; }
+
+        public string Name { get { return _name; } }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType TargetType { get { return _provider.GetXamlTypeByName(_targetTypeName); } }
+
+        public bool IsAttachable { get { return _isAttachable; } }
+
+        public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public object GetValue(object instance)
+        {
+            return Getter(instance);
+        }
+
+        public void SetValue(object instance, object value)
+        {
+            Setter(instance, value);
+        }
+
+        public void SetTargetTypeName(string targetTypeName)
+        {
+            _targetTypeName = targetTypeName;
+        }
+
+        public void SetIsAttachable()
+        {
+            _isAttachable = true;
+        }
+
+        public void SetIsDependencyProperty()
+        {
+            _isDependencyProperty = true;
+        }
+
+        public void SetIsReadOnly()
+        {
+            _isReadOnly = true;
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -1,0 +1,8 @@
+using Windows.UI.Xaml.Controls;
+
+namespace PowerLauncher.UI
+{
+    public sealed class LauncherControl : UserControl
+    {
+    }
+}
