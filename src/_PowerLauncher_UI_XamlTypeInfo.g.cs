@@ -1001,22 +1001,22 @@ namespace PowerLauncher.UI.PowerLauncher_UI_XamlTypeInfo
         }
         private void set_4_Color_A(object instance, object Value)
         {
-            global::Windows.UI.Color unboxedValue = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color unboxedValue = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             unboxedValue.A = (byte)Value;
         }
         private void set_5_Color_B(object instance, object Value)
         {
-            global::Windows.UI.Color unboxedValue = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color unboxedValue = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             unboxedValue.B = (byte)Value;
         }
         private void set_6_Color_G(object instance, object Value)
         {
-            global::Windows.UI.Color unboxedValue = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color unboxedValue = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             unboxedValue.G = (byte)Value;
         }
         private void set_7_Color_R(object instance, object Value)
         {
-            global::Windows.UI.Color unboxedValue = (global::Windows.UI.Color)instance;
+            ref global::Windows.UI.Color unboxedValue = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance);
             unboxedValue.R = (byte)Value;
         }
         private void set_8_BoolToObjectConverter_TrueValue(object instance, object Value)

@@ -81,6 +81,12 @@ namespace PowerLauncher.UI.Tests
             autoLayout.SetValue(element, true);
             Assert.Equal(true, autoLayout.GetValue(element));
 
+            IXamlType colorType = _app.GetXamlType(typeof(Color));
+            object color = new Color { A = 255 };
+            colorType.GetMember("A").SetValue(color, (byte)128);
+            colorType.GetMember("R").SetValue(color, (byte)16);
+            Assert.Equal(new Color { A = 128, R = 16 }, color);
+
             IXamlMember children = _app.GetXamlType(typeof(TreeViewNode)).GetMember("Children");
             Assert.True(children.IsReadOnly);
             Assert.False(border.IsReadOnly);
